@@ -110,11 +110,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_334_BlankPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::BlankPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.BlankPage).TypeHandle);
         }
         private void StaticInitializer_335_BlurSheetControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::BlurSheetControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.BlurSheetControl).TypeHandle);
         }
         private void StaticInitializer_336_ObservableCollection()
         {
@@ -134,15 +134,15 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_340_CastingControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CastingControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CastingControl).TypeHandle);
         }
         private void StaticInitializer_341_ColorControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ColorControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ColorControl).TypeHandle);
         }
         private void StaticInitializer_342_ContinueControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ContinueControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ContinueControl).TypeHandle);
         }
         private void StaticInitializer_343_IContinueItem()
         {
@@ -170,7 +170,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_352_CoverCastControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CoverCastControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CoverCastControl).TypeHandle);
         }
         private void StaticInitializer_353_ICastItem()
         {
@@ -178,7 +178,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_354_CoverCollectionControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CoverCollectionControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CoverCollectionControl).TypeHandle);
         }
         private void StaticInitializer_355_CollectionItem()
         {
@@ -186,11 +186,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_356_MovieBasicToRatingsConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MovieBasicToRatingsConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MovieBasicToRatingsConverter).TypeHandle);
         }
         private void StaticInitializer_357_CoverControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CoverControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CoverControl).TypeHandle);
         }
         private void StaticInitializer_358_IIMDbItem()
         {
@@ -202,11 +202,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_360_CoverPicControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CoverPicControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CoverPicControl).TypeHandle);
         }
         private void StaticInitializer_361_CoverProductionControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::CoverProductionControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CoverProductionControl).TypeHandle);
         }
         private void StaticInitializer_362_CollectionPlaylist()
         {
@@ -214,43 +214,43 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_363_DialogControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DialogControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DialogControl).TypeHandle);
         }
         private void StaticInitializer_364_DocumentPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DocumentPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DocumentPage).TypeHandle);
         }
         private void StaticInitializer_365_DownloadItemControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DownloadItemControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DownloadItemControl).TypeHandle);
         }
         private void StaticInitializer_366_IDownloadAbleItemNova()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::IDownloadAbleItemNova).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IDownloadAbleItemNova).TypeHandle);
         }
         private void StaticInitializer_367_DroidFrameControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DroidFrameControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DroidFrameControl).TypeHandle);
         }
         private void StaticInitializer_369_DroidRootPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DroidRootPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DroidRootPage).TypeHandle);
         }
         private void StaticInitializer_370_DropdownControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DropdownControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DropdownControl).TypeHandle);
         }
         private void StaticInitializer_371_ProgressRingControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ProgressRingControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ProgressRingControl).TypeHandle);
         }
         private void StaticInitializer_372_EditProfilesPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EditProfilesPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.EditProfilesPage).TypeHandle);
         }
         private void StaticInitializer_373_EpisodeControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::EpisodeControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.EpisodeControl).TypeHandle);
         }
         private void StaticInitializer_374_EpisodeItem()
         {
@@ -258,19 +258,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_375_ExploreAvatarPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ExploreAvatarPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ExploreAvatarPage).TypeHandle);
         }
         private void StaticInitializer_376_ExploreByTypeControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ExploreByTypeControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ExploreByTypeControl).TypeHandle);
         }
         private void StaticInitializer_377_FlipPictureControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::FlipPictureControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.FlipPictureControl).TypeHandle);
         }
         private void StaticInitializer_378_GenreControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GenreControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GenreControl).TypeHandle);
         }
         private void StaticInitializer_379_IdValue()
         {
@@ -282,7 +282,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_384_HeaderdHListControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::HeaderdHListControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.HeaderdHListControl).TypeHandle);
         }
         private void StaticInitializer_385_Nullable()
         {
@@ -310,43 +310,43 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_392_AssistantMaxChatPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::AssistantMaxChatPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AssistantMaxChatPage).TypeHandle);
         }
         private void StaticInitializer_393_Llama2ChatPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Llama2ChatPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Llama2ChatPage).TypeHandle);
         }
         private void StaticInitializer_394_GemmaAIChatPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GemmaAIChatPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GemmaAIChatPage).TypeHandle);
         }
         private void StaticInitializer_395_LoginPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::LoginPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.LoginPage).TypeHandle);
         }
         private void StaticInitializer_396_LogoToolControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::LogoToolControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.LogoToolControl).TypeHandle);
         }
         private void StaticInitializer_397_MediaInfoPagePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MediaInfoPagePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MediaInfoPagePage).TypeHandle);
         }
         private void StaticInitializer_398_MediaInfoSrtPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MediaInfoSrtPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MediaInfoSrtPage).TypeHandle);
         }
         private void StaticInitializer_399_MediaPlayerFFControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MediaPlayerFFControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MediaPlayerFFControl).TypeHandle);
         }
         private void StaticInitializer_400_MegaZoomPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MegaZoomPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MegaZoomPage).TypeHandle);
         }
         private void StaticInitializer_401_MembershipControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MembershipControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MembershipControl).TypeHandle);
         }
         private void StaticInitializer_402_Membership()
         {
@@ -354,35 +354,35 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_403_MessageBarPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MessageBarPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MessageBarPage).TypeHandle);
         }
         private void StaticInitializer_404_ModelsPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ModelsPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ModelsPage).TypeHandle);
         }
         private void StaticInitializer_405_NullToVisiblityConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::NullToVisiblityConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NullToVisiblityConverter).TypeHandle);
         }
         private void StaticInitializer_406_IMDbMetaStringToTextBlockConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::IMDbMetaStringToTextBlockConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IMDbMetaStringToTextBlockConverter).TypeHandle);
         }
         private void StaticInitializer_407_IMDbToRatingsConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::IMDbToRatingsConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IMDbToRatingsConverter).TypeHandle);
         }
         private void StaticInitializer_408_SplitToLinesConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SplitToLinesConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SplitToLinesConverter).TypeHandle);
         }
         private void StaticInitializer_409_BoolToGlyphConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::BoolToGlyphConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.BoolToGlyphConverter).TypeHandle);
         }
         private void StaticInitializer_410_MovieSpecControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MovieSpecControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MovieSpecControl).TypeHandle);
         }
         private void StaticInitializer_411_TitleSpecs()
         {
@@ -390,7 +390,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_412_MovieDetailPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MovieDetailPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MovieDetailPage).TypeHandle);
         }
         private void StaticInitializer_413_ObservableCollection()
         {
@@ -414,15 +414,15 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_418_MultiplePickerControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::MultiplePickerControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MultiplePickerControl).TypeHandle);
         }
         private void StaticInitializer_419_NetworkPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::NetworkPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NetworkPage).TypeHandle);
         }
         private void StaticInitializer_420_NewProfileControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::NewProfileControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NewProfileControl).TypeHandle);
         }
         private void StaticInitializer_421_ProfileItem()
         {
@@ -430,15 +430,15 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_422_NewProjectControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::NewProjectControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NewProjectControl).TypeHandle);
         }
         private void StaticInitializer_423_NoDataControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::NoDataControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NoDataControl).TypeHandle);
         }
         private void StaticInitializer_424_PathsControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PathsControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PathsControl).TypeHandle);
         }
         private void StaticInitializer_425_PDFConvertDialog()
         {
@@ -446,7 +446,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_426_IRelativeProgressBar()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::IRelativeProgressBar).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IRelativeProgressBar).TypeHandle);
         }
         private void StaticInitializer_427_Func()
         {
@@ -454,43 +454,43 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_428_PDFHomePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PDFHomePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PDFHomePage).TypeHandle);
         }
         private void StaticInitializer_429_PersonPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PersonPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PersonPage).TypeHandle);
         }
         private void StaticInitializer_430_PhoneStorageControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PhoneStorageControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PhoneStorageControl).TypeHandle);
         }
         private void StaticInitializer_431_PlaybackButtonControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PlaybackButtonControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PlaybackButtonControl).TypeHandle);
         }
         private void StaticInitializer_432_PlaylistSwitherControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PlaylistSwitherControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PlaylistSwitherControl).TypeHandle);
         }
         private void StaticInitializer_433_IUIElementPresenter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::IUIElementPresenter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IUIElementPresenter).TypeHandle);
         }
         private void StaticInitializer_434_ProfileControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ProfileControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ProfileControl).TypeHandle);
         }
         private void StaticInitializer_435_ProfileDetailControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ProfileDetailControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ProfileDetailControl).TypeHandle);
         }
         private void StaticInitializer_436_ProfileEditPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ProfileEditPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ProfileEditPage).TypeHandle);
         }
         private void StaticInitializer_437_QuestionsPresetTile()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::QuestionsPresetTile).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.QuestionsPresetTile).TypeHandle);
         }
         private void StaticInitializer_438_AcrylicBrush()
         {
@@ -502,27 +502,27 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_441_RootPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::RootPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.RootPage).TypeHandle);
         }
         private void StaticInitializer_442_SettingsPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SettingsPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SettingsPage).TypeHandle);
         }
         private void StaticInitializer_443_SettingsSMSPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SettingsSMSPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SettingsSMSPage).TypeHandle);
         }
         private void StaticInitializer_444_ShellIWPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ShellIWPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ShellIWPage).TypeHandle);
         }
         private void StaticInitializer_445_ShellMainPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ShellMainPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ShellMainPage).TypeHandle);
         }
         private void StaticInitializer_446_ShellPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ShellPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ShellPage).TypeHandle);
         }
         private void StaticInitializer_447_NavigationView()
         {
@@ -566,19 +566,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_459_ShellPSPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ShellPSPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ShellPSPage).TypeHandle);
         }
         private void StaticInitializer_460_SkeletonHomeControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SkeletonHomeControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SkeletonHomeControl).TypeHandle);
         }
         private void StaticInitializer_461_SoftDeckButtonControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckButtonControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckButtonControl).TypeHandle);
         }
         private void StaticInitializer_462_SoftDeckIconPickerControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckIconPickerControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckIconPickerControl).TypeHandle);
         }
         private void StaticInitializer_463_DropDownButton()
         {

@@ -30,31 +30,31 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_468_SoftDeckPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckPage).TypeHandle);
         }
         private void StaticInitializer_469_SoftDeckPluginCloseControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckPluginCloseControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckPluginCloseControl).TypeHandle);
         }
         private void StaticInitializer_470_SoftDeckPluginOpenControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckPluginOpenControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckPluginOpenControl).TypeHandle);
         }
         private void StaticInitializer_471_SoftDeckPluginPowershellControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckPluginPowershellControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckPluginPowershellControl).TypeHandle);
         }
         private void StaticInitializer_472_SoftDeckPluginWebsiteControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SoftDeckPluginWebsiteControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SoftDeckPluginWebsiteControl).TypeHandle);
         }
         private void StaticInitializer_473_SpotlightControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SpotlightControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SpotlightControl).TypeHandle);
         }
         private void StaticInitializer_474_StableDiffusionPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::StableDiffusionPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.StableDiffusionPage).TypeHandle);
         }
         private void StaticInitializer_475_SubhubPage()
         {
@@ -62,31 +62,31 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_476_SubscriptionPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SubscriptionPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SubscriptionPage).TypeHandle);
         }
         private void StaticInitializer_477_SubtitleGeneratorPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::SubtitleGeneratorPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SubtitleGeneratorPage).TypeHandle);
         }
         private void StaticInitializer_478_TCPIPPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TCPIPPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TCPIPPage).TypeHandle);
         }
         private void StaticInitializer_479_TheContentDialog()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TheContentDialog).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TheContentDialog).TypeHandle);
         }
         private void StaticInitializer_480_TimeSpanDouble()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TimeSpanDouble).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TimeSpanDouble).TypeHandle);
         }
         private void StaticInitializer_481_TimeSpanTick()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TimeSpanTick).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TimeSpanTick).TypeHandle);
         }
         private void StaticInitializer_482_ZStackLayout()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::ZStackLayout).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ZStackLayout).TypeHandle);
         }
         private void StaticInitializer_483_NonVirtualizingLayout()
         {
@@ -94,23 +94,23 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_484_TranscribePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TranscribePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TranscribePage).TypeHandle);
         }
         private void StaticInitializer_485_TranslateGPTPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TranslateGPTPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TranslateGPTPage).TypeHandle);
         }
         private void StaticInitializer_486_TranslatePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TranslatePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TranslatePage).TypeHandle);
         }
         private void StaticInitializer_487_UTCNowPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::UTCNowPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.UTCNowPage).TypeHandle);
         }
         private void StaticInitializer_488_DownloadStationForSynologyPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::DownloadStationForSynologyPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DownloadStationForSynologyPage).TypeHandle);
         }
         private void StaticInitializer_489_TSQLFormatterPage()
         {
@@ -122,57 +122,57 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_491_TranslateProPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TranslateProPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TranslateProPage).TypeHandle);
         }
         private void StaticInitializer_492_TTSBlockControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSBlockControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSBlockControl).TypeHandle);
         }
         private void StaticInitializer_493_TTSCreateVoiceControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSCreateVoiceControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSCreateVoiceControl).TypeHandle);
         }
         private void StaticInitializer_494_TTSHomePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSHomePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSHomePage).TypeHandle);
         }
         private void StaticInitializer_495_TTSShellPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSShellPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSShellPage).TypeHandle);
         }
         private void StaticInitializer_496_TTSSpeakerPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSSpeakerPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSSpeakerPage).TypeHandle);
         }
         private void StaticInitializer_497_TTSVoicePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TTSVoicePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TTSVoicePage).TypeHandle);
         }
         private void StaticInitializer_498_UINavigationPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::UINavigationPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.UINavigationPage).TypeHandle);
         }
         private void StaticInitializer_499_UserPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::UserPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.UserPage).TypeHandle);
         }
         /// <summary>
         /// StaticInitializer_500_ObservableCollection.
         /// </summary>
         private void StaticInitializer_500_ObservableCollection()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.ObjectModel.ObservableCollection<global::UserPageMenu>).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.UserPageMenu>).TypeHandle);
         }
         /// <summary>
         /// StaticInitializer_501_Collection.
         /// </summary>
         private void StaticInitializer_501_Collection()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.ObjectModel.Collection<global::UserPageMenu>).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>).TypeHandle);
         }
         private void StaticInitializer_502_UserPageMenu()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::UserPageMenu).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.UserPageMenu).TypeHandle);
         }
         /// <summary>
         /// StaticInitializer_503_ObservableCollection.
@@ -190,19 +190,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_505_UserProfilesControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::UserProfilesControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.UserProfilesControl).TypeHandle);
         }
         private void StaticInitializer_506_VideoUpscalerPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::VideoUpscalerPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.VideoUpscalerPage).TypeHandle);
         }
         private void StaticInitializer_507_VoiceClonePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::VoiceClonePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.VoiceClonePage).TypeHandle);
         }
         private void StaticInitializer_508_VoiceMakerPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::VoiceMakerPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.VoiceMakerPage).TypeHandle);
         }
         private void StaticInitializer_509_WebView2()
         {
@@ -218,11 +218,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_512_WebViewPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WebViewPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.WebViewPage).TypeHandle);
         }
         private void StaticInitializer_513_WrapHListControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WrapHListControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.WrapHListControl).TypeHandle);
         }
         /// <summary>
         /// StaticInitializer_514_Queue.
@@ -297,14 +297,14 @@ namespace WhisperUI.Platform_XamlTypeInfo
         /// </summary>
         private void VectorAdd_183_ObservableCollection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::SessionPreviewItem> collection = (global::System.Collections.Generic.ICollection<global::SessionPreviewItem>)instance;
-            global::SessionPreviewItem item1 = (global::SessionPreviewItem)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.SessionPreviewItem> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.SessionPreviewItem>)instance;
+            global::WhisperUI.SessionPreviewItem item1 = (global::WhisperUI.SessionPreviewItem)item;
             collection.Add(item1);
         }
         private void VectorAdd_184_Collection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::SessionPreviewItem> collection = (global::System.Collections.Generic.ICollection<global::SessionPreviewItem>)instance;
-            global::SessionPreviewItem item1 = (global::SessionPreviewItem)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.SessionPreviewItem> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.SessionPreviewItem>)instance;
+            global::WhisperUI.SessionPreviewItem item1 = (global::WhisperUI.SessionPreviewItem)item;
             collection.Add(item1);
         }
         /// <summary>
@@ -312,14 +312,14 @@ namespace WhisperUI.Platform_XamlTypeInfo
         /// </summary>
         private void VectorAdd_221_ObservableCollection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::TTSMessageBlock> collection = (global::System.Collections.Generic.ICollection<global::TTSMessageBlock>)instance;
-            global::TTSMessageBlock item1 = (global::TTSMessageBlock)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance;
+            global::WhisperUI.TTSMessageBlock item1 = (global::WhisperUI.TTSMessageBlock)item;
             collection.Add(item1);
         }
         private void VectorAdd_222_Collection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::TTSMessageBlock> collection = (global::System.Collections.Generic.ICollection<global::TTSMessageBlock>)instance;
-            global::TTSMessageBlock item1 = (global::TTSMessageBlock)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.TTSMessageBlock>)instance;
+            global::WhisperUI.TTSMessageBlock item1 = (global::WhisperUI.TTSMessageBlock)item;
             collection.Add(item1);
         }
         /// <summary>
@@ -425,14 +425,14 @@ namespace WhisperUI.Platform_XamlTypeInfo
         /// </summary>
         private void VectorAdd_500_ObservableCollection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::UserPageMenu> collection = (global::System.Collections.Generic.ICollection<global::UserPageMenu>)instance;
-            global::UserPageMenu item1 = (global::UserPageMenu)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance;
+            global::WhisperUI.UserPageMenu item1 = (global::WhisperUI.UserPageMenu)item;
             collection.Add(item1);
         }
         private void VectorAdd_501_Collection(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::UserPageMenu> collection = (global::System.Collections.Generic.ICollection<global::UserPageMenu>)instance;
-            global::UserPageMenu item1 = (global::UserPageMenu)item;
+            global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu> collection = (global::System.Collections.Generic.ICollection<global::WhisperUI.UserPageMenu>)instance;
+            global::WhisperUI.UserPageMenu item1 = (global::WhisperUI.UserPageMenu)item;
             collection.Add(item1);
         }
         /// <summary>

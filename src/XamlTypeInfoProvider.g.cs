@@ -14,7 +14,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_468_SoftDeckPage()
         {
-            return new global::WhisperUI.Views.SoftDeckPage();
+            return new global::WhisperUI.SoftDeckPage();
         }
         private object Activate_469_SoftDeckPluginCloseControl()
         {
@@ -38,7 +38,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_474_StableDiffusionPage()
         {
-            return new global::WhisperUI.Views.StableDiffusionPage();
+            return new global::WhisperUI.StableDiffusionPage();
         }
         private object Activate_475_SubhubPage()
         {
@@ -46,11 +46,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_476_SubscriptionPage()
         {
-            return new global::WhisperUI.Views.SubscriptionPage();
+            return new global::WhisperUI.SubscriptionPage();
         }
         private object Activate_477_SubtitleGeneratorPage()
         {
-            return new global::WhisperUI.Views.SubtitleGeneratorPage();
+            return new global::WhisperUI.SubtitleGeneratorPage();
         }
         private object Activate_478_TCPIPPage()
         {
@@ -62,7 +62,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_480_TimeSpanDouble()
         {
-            return new global::WhisperUI.Platform.TimeSpanDouble();
+            return new global::WhisperUI.TimeSpanDouble();
         }
         private object Activate_481_TimeSpanTick()
         {
@@ -70,7 +70,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_482_ZStackLayout()
         {
-            return new global::ParallaxGalleryControl.ZStackLayout();
+            return new global::WhisperUI.ZStackLayout();
         }
         private object Activate_483_NonVirtualizingLayout()
         {
@@ -78,11 +78,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_484_TranscribePage()
         {
-            return new global::WhisperUI.Views.TranscribePage();
+            return new global::WhisperUI.TranscribePage();
         }
         private object Activate_485_TranslateGPTPage()
         {
-            return new global::WhisperUI.Views.TranslateGPTPage();
+            return new global::WhisperUI.TranslateGPTPage();
         }
         private object Activate_486_TranslatePage()
         {
@@ -94,7 +94,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_488_DownloadStationForSynologyPage()
         {
-            return new global::WhisperUI.Apps.Downloader.DownloadStationForSynologyPage();
+            return new global::WhisperUI.DownloadStationForSynologyPage();
         }
         private object Activate_489_TSQLFormatterPage()
         {
@@ -110,27 +110,27 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_492_TTSBlockControl()
         {
-            return new global::WhisperUI.Views.TTSBlockControl();
+            return new global::WhisperUI.TTSBlockControl();
         }
         private object Activate_493_TTSCreateVoiceControl()
         {
-            return new global::WhisperUI.Views.TTSCreateVoiceControl();
+            return new global::WhisperUI.TTSCreateVoiceControl();
         }
         private object Activate_494_TTSHomePage()
         {
-            return new global::WhisperUI.Views.TTSHomePage();
+            return new global::WhisperUI.TTSHomePage();
         }
         private object Activate_495_TTSShellPage()
         {
-            return new global::WhisperUI.Apps.TTS.TTSShellPage();
+            return new global::WhisperUI.TTSShellPage();
         }
         private object Activate_496_TTSSpeakerPage()
         {
-            return new global::WhisperUI.Views.TTSSpeakerPage();
+            return new global::WhisperUI.TTSSpeakerPage();
         }
         private object Activate_497_TTSVoicePage()
         {
-            return new global::WhisperUI.Views.TTSVoicePage();
+            return new global::WhisperUI.TTSVoicePage();
         }
         private object Activate_498_UINavigationPage()
         {
@@ -138,19 +138,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_499_UserPage()
         {
-            return new global::WhisperUI.Views.UserPage();
+            return new global::WhisperUI.UserPage();
         }
         private object Activate_500_ObservableCollection()
         {
-            return new global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.Views.UserPageMenu>();
+            return new global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.UserPageMenu>();
         }
         private object Activate_501_Collection()
         {
-            return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.Views.UserPageMenu>();
+            return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.UserPageMenu>();
         }
         private object Activate_502_UserPageMenu()
         {
-            return new global::WhisperUI.Views.UserPageMenu();
+            return new global::WhisperUI.UserPageMenu();
         }
         private object Activate_503_ObservableCollection()
         {
@@ -162,7 +162,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_505_UserProfilesControl()
         {
-            return new global::WhisperUI.Views.UserProfilesControl();
+            return new global::WhisperUI.UserProfilesControl();
         }
         private object Activate_506_VideoUpscalerPage()
         {
@@ -182,7 +182,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private object Activate_512_WebViewPage()
         {
-            return new global::WhisperUI.Views.WebViewPage();
+            return new global::WhisperUI.WebViewPage();
         }
         private object Activate_514_Queue()
         {
@@ -202,7 +202,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_4_FuncConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.FuncConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.FuncConverter).TypeHandle);
         }
         private void StaticInitializer_6_AnimatedIcon()
         {
@@ -230,19 +230,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_19_TranslateExtension()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.TranslateExtension).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TranslateExtension).TypeHandle);
         }
         private void StaticInitializer_21_AppMakerPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.AppMakerPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AppMakerPage).TypeHandle);
         }
         private void StaticInitializer_24_BoolToBrushConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.BoolToBrushConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.BoolToBrushConverter).TypeHandle);
         }
         private void StaticInitializer_26_AsyncTextBlockControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.AsyncTextBlockControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AsyncTextBlockControl).TypeHandle);
         }
         private void StaticInitializer_27_ItemsRepeater()
         {
@@ -282,27 +282,27 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_39_ChatImageBubble2Control()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ChatImageBubble2Control).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ChatImageBubble2Control).TypeHandle);
         }
         private void StaticInitializer_40_MessageItem()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.MessageItem).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.MessageItem).TypeHandle);
         }
         private void StaticInitializer_41_IDGroupDataTemplateSelector()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.IDGroupDataTemplateSelector).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IDGroupDataTemplateSelector).TypeHandle);
         }
         private void StaticInitializer_44_ConversationStyleControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ConversationStyleControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ConversationStyleControl).TypeHandle);
         }
         private void StaticInitializer_45_QuestionsPresetsControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.QuestionsPresetsControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.QuestionsPresetsControl).TypeHandle);
         }
         private void StaticInitializer_46_Llama2LogoControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.Llama2LogoControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Llama2LogoControl).TypeHandle);
         }
         private void StaticInitializer_47_ProgressRing()
         {
@@ -314,15 +314,15 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_50_ChatLlamaPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ChatLlamaPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ChatLlamaPage).TypeHandle);
         }
         private void StaticInitializer_51_ChatPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ChatPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ChatPage).TypeHandle);
         }
         private void StaticInitializer_52_ChatBubbleControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ChatBubbleControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ChatBubbleControl).TypeHandle);
         }
         private void StaticInitializer_53_RelativeProgressBar()
         {
@@ -338,11 +338,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_56_ChatPDFPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ChatPDFPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ChatPDFPage).TypeHandle);
         }
         private void StaticInitializer_57_GPTStatusBarControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.GPTStatusBarControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GPTStatusBarControl).TypeHandle);
         }
         private void StaticInitializer_58_UniformGridLayout()
         {
@@ -358,7 +358,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_62_HeaderTile()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.HeaderTile).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.HeaderTile).TypeHandle);
         }
         private void StaticInitializer_63_InfoBadge()
         {
@@ -370,15 +370,15 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_65_HrefTile()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.HrefTile).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.HrefTile).TypeHandle);
         }
         private void StaticInitializer_66_SimpleCommand()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.SimpleCommand).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.SimpleCommand).TypeHandle);
         }
         private void StaticInitializer_67_GPTModelsPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.GPTModelsPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GPTModelsPage).TypeHandle);
         }
         private void StaticInitializer_68_NavigationCapsule()
         {
@@ -406,23 +406,23 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_74_GPTShellPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.GPTShellPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GPTShellPage).TypeHandle);
         }
         private void StaticInitializer_76_ReportAIControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ReportAIControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ReportAIControl).TypeHandle);
         }
         private void StaticInitializer_77_LLaVAChatPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.LLaVAChatPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.LLaVAChatPage).TypeHandle);
         }
         private void StaticInitializer_78_NPStatusBarControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.NPStatusBarControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NPStatusBarControl).TypeHandle);
         }
         private void StaticInitializer_79_ConvertCasePage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ConvertCasePage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ConvertCasePage).TypeHandle);
         }
         private void StaticInitializer_80_DLAddNewPage()
         {
@@ -438,7 +438,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_83_IDLItem()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.IDLItem).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IDLItem).TypeHandle);
         }
         private void StaticInitializer_84_DLHomePage()
         {
@@ -450,11 +450,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_86_ByteToColorConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ByteToColorConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ByteToColorConverter).TypeHandle);
         }
         private void StaticInitializer_88_GlyphConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Controls.GlyphConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.GlyphConverter).TypeHandle);
         }
         private void StaticInitializer_89_DLItemFileControl()
         {
@@ -462,7 +462,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_90_IDLItemFile()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.IDLItemFile).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IDLItemFile).TypeHandle);
         }
         private void StaticInitializer_91_DLItemDetailPage()
         {
@@ -478,19 +478,19 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_94_DLSettingsPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Views.DLSettingsPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DLSettingsPage).TypeHandle);
         }
         private void StaticInitializer_95_LogoLeftTopControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Controls.LogoLeftTopControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.LogoLeftTopControl).TypeHandle);
         }
         private void StaticInitializer_96_DLStatusBarControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Controls.DLStatusBarControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DLStatusBarControl).TypeHandle);
         }
         private void StaticInitializer_97_DLShellPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Views.DLShellPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DLShellPage).TypeHandle);
         }
         private void StaticInitializer_98_ImageIcon()
         {
@@ -498,7 +498,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_100_FloatWindow()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Controls.FloatWindow).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.FloatWindow).TypeHandle);
         }
         private void StaticInitializer_102_PodcastExplorePage()
         {
@@ -510,43 +510,43 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_104_NotepadPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.NotepadPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.NotepadPage).TypeHandle);
         }
         private void StaticInitializer_105_NullToVisiblityConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PasswordHello.NullToVisiblityConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PasswordHello.NullToVisiblityConverter).TypeHandle);
         }
         private void StaticInitializer_106_NullToBoolConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PasswordHello.NullToBoolConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PasswordHello.NullToBoolConverter).TypeHandle);
         }
         private void StaticInitializer_107_PasswordConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PasswordHello.PasswordConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PasswordHello.PasswordConverter).TypeHandle);
         }
         private void StaticInitializer_108_DeviceFamilyTrigger()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PasswordHello.DeviceFamilyTrigger).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::PasswordHello.DeviceFamilyTrigger).TypeHandle);
         }
         private void StaticInitializer_110_PassMainPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PassMainPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PassMainPage).TypeHandle);
         }
         private void StaticInitializer_111_DeviceFamily()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PassMainPage.DeviceFamily).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PassMainPage.DeviceFamily).TypeHandle);
         }
         private void StaticInitializer_112_PinPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.PinPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.PinPage).TypeHandle);
         }
         private void StaticInitializer_113_TimeSpanTimeSpanDoubleValueConverter()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.TimeSpanTimeSpanDoubleValueConverter).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.TimeSpanTimeSpanDoubleValueConverter).TypeHandle);
         }
         private void StaticInitializer_114_LogoModelControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.LogoModelControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.LogoModelControl).TypeHandle);
         }
         private void StaticInitializer_115_BatchPhotoFacePage()
         {
@@ -602,7 +602,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_128_ModelStyleControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.ModelStyleControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.ModelStyleControl).TypeHandle);
         }
         private void StaticInitializer_129_FasterWhisperPage()
         {
@@ -642,11 +642,11 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_138_BuyProControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.BuyProControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.BuyProControl).TypeHandle);
         }
         private void StaticInitializer_139_CodeEditorControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.CodeEditorControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.CodeEditorControl).TypeHandle);
         }
         private void StaticInitializer_140_VisualExtensions()
         {
@@ -654,35 +654,35 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_141_HomePageHeaderImage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::TPlayer.Controls.HomePageHeaderImage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.HomePageHeaderImage).TypeHandle);
         }
         private void StaticInitializer_142_DocumentControl()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.DocumentControl).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.DocumentControl).TypeHandle);
         }
         private void StaticInitializer_143_IxrevikCodePermissionDialog()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.IxrevikCodePermissionDialog).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IxrevikCodePermissionDialog).TypeHandle);
         }
         private void StaticInitializer_145_IxrevikCodeAskUserDialog()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.IxrevikCodeAskUserDialog).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IxrevikCodeAskUserDialog).TypeHandle);
         }
         private void StaticInitializer_146_IxrevikCodeClaudeLoginDialog()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.IxrevikCodeClaudeLoginDialog).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IxrevikCodeClaudeLoginDialog).TypeHandle);
         }
         private void StaticInitializer_147_IxrevikCodeCodexLoginDialog()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.IxrevikCodeCodexLoginDialog).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.IxrevikCodeCodexLoginDialog).TypeHandle);
         }
         private void StaticInitializer_148_AIQuickTranslatorPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.AIQuickTranslatorPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AIQuickTranslatorPage).TypeHandle);
         }
         private void StaticInitializer_149_AddWordPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.AddWordPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AddWordPage).TypeHandle);
         }
         private void StaticInitializer_150_RadioButtons()
         {
@@ -694,7 +694,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         }
         private void StaticInitializer_152_AIOCRPage()
         {
-            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.Views.AIOCRPage).TypeHandle);
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WhisperUI.AIOCRPage).TypeHandle);
         }
     }
 }
