@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using WhisperUI;
+using WhisperUI.Platform_XamlTypeInfo;
+using Xunit;
+
+namespace Platform.Tests;
+
+// WinUI's runtime is absent here, so instances are made only of types that are not WinUI objects.
+public class XamlMetaDataProviderTests
+{
+    private readonly XamlMetaDataProvider _provider = new XamlMetaDataProvider();
+
+    [Fact]
+    public void LooksUpATypeByNameAndByType()
+    {
+        var xamlType = _provider.GetXamlType("WhisperUI.SoftDeckPage");
+
+        Assert.Same(xamlType, _provider.GetXamlType(typeof(SoftDeckPage)));
+        Assert.Equal("WhisperUI.SoftDeckPage", xamlType.FullName);
+        Assert.Equal(typeof(SoftDeckPage), xamlType.UnderlyingType);
+        Assert.Equal("Microsoft.UI.Xaml.Controls.Page", xamlType.BaseType.FullName);
+        Assert.Null(_provider.GetXamlType("Object").BaseType);
+    }
+
+    [Fact]
+    public void GivesNullForWhatTheTablesDoNotHold()
+    {
+        Assert.Null(_provider.GetXamlType("WhisperUI.NoSuchPage"));
+        Assert.Null(_provider.GetXamlType("whisperui.softdeckpage"));
+        Assert.Null(_provider.GetXamlType(typeof(XamlMetaDataProviderTests)));
+    }
+
+    [Theory]
+    [InlineData("System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>", typeof(ObservableCollection<UserPageMenu>))]
+    [InlineData("String[]", typeof(string[]))]
+    [InlineData("WhisperUI.PassMainPage.DeviceFamily", typeof(PassMainPage.DeviceFamily))]
+    [InlineData("Int32", typeof(int))]
+    [InlineData("dalnefen.Toolkit14.SetttingsGroup.Item", typeof(dalnefen.Toolkit14.SetttingsGroup.Item))]
+    public void FindsEachFormOfNameAndIsFoundAgainByItsType(string name, Type type)
+    {
+        var xamlType = _provider.GetXamlType(name);
+
+        Assert.Equal(type, xamlType.UnderlyingType);
+        Assert.Equal(type.IsArray, xamlType.IsArray);
+        Assert.Same(xamlType, _provider.GetXamlType(type));
+    }
+
+    [Fact]
+    public void ActivatesWhatHasAnActivator()
+    {
+        var menu = _provider.GetXamlType("WhisperUI.UserPageMenu");
+        Assert.True(menu.IsConstructible);
+        Assert.IsType<UserPageMenu>(menu.ActivateInstance());
+
+        Assert.False(_provider.GetXamlType("WhisperUI.AppMakerPage").IsConstructible);
+    }
+
+    [Fact]
+    public void RunsTheStaticInitializerWhereThereIsOne()
+    {
+        _provider.GetXamlType("WhisperUI.AppMakerPage").RunInitializer();
+
+        Assert.Throws<NotImplementedException>(() => _provider.GetXamlType("Microsoft.UI.Xaml.Controls.Button").RunInitializer());
+        Assert.Throws<NotImplementedException>(() => _provider.GetXamlType("System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.SessionPreviewItem>").RunInitializer());
+    }
+
+    [Fact]
+    public void AddsAnItemToTheCollectionItActivates()
+    {
+        var xamlType = _provider.GetXamlType("System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>");
+        var collection = xamlType.ActivateInstance();
+        var item = new UserPageMenu();
+
+        xamlType.AddToVector(collection, item);
+
+        Assert.True(xamlType.IsCollection);
+        Assert.Same(item, Assert.Single((ObservableCollection<UserPageMenu>)collection));
+        Assert.Throws<InvalidCastException>(() => xamlType.AddToVector(collection, "not a menu"));
+    }
+
+    [Fact]
+    public void AddsAKeyAndValueToADictionary()
+    {
+        var xamlType = _provider.GetXamlType("System.Collections.Generic.Dictionary`2<String, String>");
+        var dictionary = new Dictionary<string, string>();
+
+        xamlType.AddToMap(dictionary, "key", "value");
+
+        Assert.True(xamlType.IsDictionary);
+        Assert.Equal("value", Assert.Single(dictionary).Value);
+    }
+}
