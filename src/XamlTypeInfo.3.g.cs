@@ -337,8 +337,8 @@ namespace WhisperUI.Platform_XamlTypeInfo
         /// </summary>
         private void VectorAdd_286_JContainer(object instance, object item)
         {
-            global::System.Collections.Generic.ICollection<global::System.Object> collection = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
-            global::System.Object item1 = (global::System.Object)item;
+            global::System.Collections.Generic.ICollection<global::Newtonsoft.Json.Linq.JToken> collection = (global::System.Collections.Generic.ICollection<global::Newtonsoft.Json.Linq.JToken>)instance;
+            global::Newtonsoft.Json.Linq.JToken item1 = (global::Newtonsoft.Json.Linq.JToken)item;
             collection.Add(item1);
         }
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using Newtonsoft.Json.Linq;
 using WhisperUI;
 using WhisperUI.Platform_XamlTypeInfo;
 using Xunit;
@@ -67,7 +68,7 @@ public class XamlMetaDataProviderTests
     }
 
     [Fact]
-    public void AddsAnItemToTheCollectionItActivates()
+    public void AddsAnItemToACollection()
     {
         var xamlType = _provider.GetXamlType("System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>");
         var collection = xamlType.ActivateInstance();
@@ -78,6 +79,10 @@ public class XamlMetaDataProviderTests
         Assert.True(xamlType.IsCollection);
         Assert.Same(item, Assert.Single((ObservableCollection<UserPageMenu>)collection));
         Assert.Throws<InvalidCastException>(() => xamlType.AddToVector(collection, "not a menu"));
+
+        var array = new JArray();
+        _provider.GetXamlType("Newtonsoft.Json.Linq.JContainer").AddToVector(array, new JValue("token"));
+        Assert.Equal("token", (string)Assert.Single(array));
     }
 
     [Fact]
