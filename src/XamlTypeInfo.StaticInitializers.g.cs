@@ -1,4 +1,3 @@
-#pragma warning disable CS9113
 namespace WhisperUI.Platform_XamlTypeInfo
 {
     #pragma warning disable 1591

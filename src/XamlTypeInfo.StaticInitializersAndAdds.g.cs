@@ -255,9 +255,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private void MapAdd_0_XamlControlsResources(object instance, object key, object item)
         {
             global::System.Collections.Generic.IDictionary<object, object> collection = (global::System.Collections.Generic.IDictionary<object, object>)instance;
-            global::System.Object key1 = (global::System.Object)key;
-            global::System.Object item1 = (global::System.Object)item;
-            collection.Add(key1, item1);
+            collection.Add(key, item);
         }
         /// <summary>
         /// VectorAdd_69_ObservableCollection.
@@ -280,8 +278,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private void VectorAdd_151_IList(object instance, object item)
         {
             global::System.Collections.Generic.ICollection<global::System.Object> collection = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
-            global::System.Object item1 = (global::System.Object)item;
-            collection.Add(item1);
+            collection.Add(item);
         }
         /// <summary>
         /// VectorAdd_177_IList.
