@@ -91,12 +91,12 @@ namespace WhisperUI.Platform_XamlTypeInfo
             }
             InitTypeTables();
             InitDelegateTables();
-            _xamlTypes = new global::Microsoft.UI.Xaml.Markup.IXamlType[518];
+            _xamlTypes = new global::Microsoft.UI.Xaml.Markup.IXamlType[_typeNameTable.Length];
         }
 
         private void InitDelegateTables()
         {
-            _activatorTable = new Activator[518];
+            _activatorTable = new Activator[_typeNameTable.Length];
             _activatorTable[463] = Activate_463_DropDownButton;
             _activatorTable[464] = Activate_464_ColorPicker;
             _activatorTable[468] = Activate_468_SoftDeckPage;
@@ -146,7 +146,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
             _activatorTable[515] = Activate_515_YtDlpPage;
             _activatorTable[516] = Activate_516_TreeViewNode;
 
-            _staticInitializerTable = new StaticInitializer[518];
+            _staticInitializerTable = new StaticInitializer[_typeNameTable.Length];
             _staticInitializerTable[0] = StaticInitializer_0_XamlControlsResources;
             _staticInitializerTable[4] = StaticInitializer_4_FuncConverter;
             _staticInitializerTable[6] = StaticInitializer_6_AnimatedIcon;
@@ -472,7 +472,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
             _staticInitializerTable[516] = StaticInitializer_516_TreeViewNode;
             _staticInitializerTable[517] = StaticInitializer_517_IList;
 
-            _addToCollectionTable = new AddToCollection[518];
+            _addToCollectionTable = new AddToCollection[_typeNameTable.Length];
             _addToCollectionTable[69] = VectorAdd_69_ObservableCollection;
             _addToCollectionTable[70] = VectorAdd_70_Collection;
             _addToCollectionTable[151] = VectorAdd_151_IList;
@@ -497,7 +497,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
             _addToCollectionTable[504] = VectorAdd_504_Collection;
             _addToCollectionTable[517] = VectorAdd_517_IList;
 
-            _addToDictionaryTable = new AddToDictionary[518];
+            _addToDictionaryTable = new AddToDictionary[_typeNameTable.Length];
             _addToDictionaryTable[0] = MapAdd_0_XamlControlsResources;
             _addToDictionaryTable[285] = MapAdd_285_JObject;
             _addToDictionaryTable[313] = MapAdd_313_Dictionary;
