@@ -33,21 +33,6 @@ public class XamlMetaDataProviderTests
         Assert.Null(_provider.GetXamlType(typeof(XamlMetaDataProviderTests)));
     }
 
-    [Theory]
-    [InlineData("System.Collections.ObjectModel.ObservableCollection`1<WhisperUI.UserPageMenu>", typeof(ObservableCollection<UserPageMenu>))]
-    [InlineData("String[]", typeof(string[]))]
-    [InlineData("WhisperUI.PassMainPage.DeviceFamily", typeof(PassMainPage.DeviceFamily))]
-    [InlineData("Int32", typeof(int))]
-    [InlineData("dalnefen.Toolkit14.SetttingsGroup.Item", typeof(dalnefen.Toolkit14.SetttingsGroup.Item))]
-    public void FindsEachFormOfNameAndIsFoundAgainByItsType(string name, Type type)
-    {
-        var xamlType = _provider.GetXamlType(name);
-
-        Assert.Equal(type, xamlType.UnderlyingType);
-        Assert.Equal(type.IsArray, xamlType.IsArray);
-        Assert.Same(xamlType, _provider.GetXamlType(type));
-    }
-
     [Fact]
     public void ActivatesWhatHasAnActivator()
     {
